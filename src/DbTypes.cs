@@ -1,0 +1,9 @@
+namespace DatAdmin
+{
+  /// <summary>
+  /// Empty class with no members; nothing here references it.
+  /// </summary>
+  class DbTypes
+  {
+  }
+}
