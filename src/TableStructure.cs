@@ -1,0 +1,9 @@
+namespace DatAdmin
+{
+  /// <summary>
+  /// A table's structure, which an ISpecificTableStructureEditor edits.
+  /// </summary>
+  public class TableStructure
+  {
+  }
+}
